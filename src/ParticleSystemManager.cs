@@ -1,0 +1,48 @@
+using System;
+using ParticleUniverseCLR;
+
+namespace ParticleUniverseCLR
+{
+	public class ParticleSystemManager : IDisposable
+	{
+		static ParticleSystemManager _singleton;
+		public static  ParticleSystemManager Singleton
+		{
+			get
+			{
+				if (_singleton == null)
+				{
+					// Returns null without caching anything, so each later access checks again
+					// until this call yields non-null.
+					if (ParticleUniverseCLR.Module1.dzj() == null)
+						return null;
+					_singleton = new ParticleSystemManager();
+
+				}
+				return _singleton;
+			}
+		}
+		/// <summary>
+		/// Protected, so callers obtain the instance through Singleton.
+		/// </summary>
+		protected ParticleSystemManager() { }
+
+		void Reset()
+		{
+		}
+
+
+
+
+		protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p)
+		{
+		}
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+	};
+
+}
