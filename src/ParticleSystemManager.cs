@@ -36,6 +36,7 @@ namespace ParticleUniverseCLR
 
 		protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p)
 		{
+			_singleton = null;
 		}
 		public void Dispose()
 		{

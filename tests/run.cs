@@ -17,5 +17,7 @@ Check("null before load", ParticleSystemManager.Singleton == null);
 Module1.LoadPlugin();
 var manager = ParticleSystemManager.Singleton;
 Check("same after load", manager != null && manager == ParticleSystemManager.Singleton);
+manager!.Dispose();
+Check("new after dispose", ParticleSystemManager.Singleton != manager);
 Console.WriteLine($"{passed} passed, {failed} failed");
 return failed;
