@@ -14,7 +14,7 @@ namespace ParticleUniverseCLR
 				{
 					// Returns null without caching anything, so each later access checks again
 					// until this call yields non-null.
-					if (ParticleUniverseCLR.Module1.dzj() == null)
+					if (ParticleUniverseCLR.Module1.GetNativeManager() == null)
 						return null;
 					_singleton = new ParticleSystemManager();
 

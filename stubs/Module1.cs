@@ -5,7 +5,7 @@ namespace ParticleUniverseCLR
 	{
 		static object _manager;
 
-		public static object dzj()
+		public static object GetNativeManager()
 		{
 			return _manager;
 		}
