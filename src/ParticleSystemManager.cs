@@ -34,7 +34,7 @@ namespace ParticleUniverseCLR
 
 
 
-		protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p)
+		protected virtual void Dispose(bool disposing)
 		{
 			_singleton = null;
 		}
