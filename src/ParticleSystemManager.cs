@@ -1,5 +1,4 @@
 using System;
-using ParticleUniverseCLR;
 
 namespace ParticleUniverseCLR
 {
@@ -14,7 +13,7 @@ namespace ParticleUniverseCLR
 				{
 					// Returns null without caching anything, so each later access checks again
 					// until this call yields non-null.
-					if (ParticleUniverseCLR.Module1.GetNativeManager() == null)
+					if (Module1.GetNativeManager() == null)
 						return null;
 					_singleton = new ParticleSystemManager();
 
